@@ -1,0 +1,109 @@
+// Stand-in for the web screen runtime (the host) that loads the screen callouts of src/.
+// The host is not on these machines: this file holds only the types and members that the
+// callouts and their start call, and a session manager whose message object keeps every message.
+using System;
+using System.Collections.Generic;
+using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+
+namespace Ramco.VW.RT.Web.Controls
+{
+    /// <summary>
+    /// A control of a screen. The callouts only return it, always as null.
+    /// </summary>
+    public interface IControl
+    {
+    }
+}
+
+namespace Ramco.VW.RT.Web.Core
+{
+    /// <summary>
+    /// The screen interface that the host calls on a screen's callout.
+    /// </summary>
+    public interface IILBO
+    {
+    }
+
+    /// <summary>
+    /// Context access of a screen; the host hands the callout itself where a stage takes one.
+    /// </summary>
+    public interface IContext
+    {
+    }
+
+    public interface IGlobalVariable
+    {
+    }
+
+    public interface IScreenObjectLauncher
+    {
+    }
+
+    public interface IDataBroker
+    {
+    }
+
+    /// <summary>
+    /// The message list of a session, to which the callouts add their errors.
+    /// </summary>
+    public interface IMessage
+    {
+        void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sDetail, string sSeverity);
+    }
+
+    /// <summary>
+    /// Keeps the five values of every AddMessage call, in the order of the calls.
+    /// </summary>
+    public class Message : IMessage
+    {
+        public readonly List<string[]> Messages = new List<string[]>();
+
+        public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sDetail, string sSeverity)
+        {
+            Messages.Add(new string[] { sErrNumber, sErrMessage, sMethod, sDetail, sSeverity });
+        }
+    }
+}
+
+namespace Ramco.VW.RT.State
+{
+    /// <summary>
+    /// The session manager that the host keeps in the ASP.NET session under "SessionManager".
+    /// </summary>
+    public interface ISessionManager
+    {
+        IMessage GetMessageObject();
+    }
+
+    /// <summary>
+    /// A session manager with one message object for the whole session.
+    /// </summary>
+    public class SessionManager : ISessionManager
+    {
+        private readonly Message message = new Message();
+
+        public IMessage GetMessageObject()
+        {
+            return message;
+        }
+    }
+
+    /// <summary>
+    /// The state of an asynchronous request, handed to the Begin hooks.
+    /// </summary>
+    public class VWRequestState
+    {
+    }
+}
+
+namespace Plf.Ramco.WebCallout.Interface
+{
+    /// <summary>
+    /// The stages that the host calls on a screen's callout to open the screen and perform a task.
+    /// </summary>
+    public interface IIlboCallOut
+    {
+    }
+}
