@@ -24,6 +24,7 @@ namespace Ramco.VW.RT.Web.Core
     /// </summary>
     public interface IILBO
     {
+        bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL);
     }
 
     /// <summary>
@@ -105,5 +106,17 @@ namespace Plf.Ramco.WebCallout.Interface
     /// </summary>
     public interface IIlboCallOut
     {
+        bool Constructor_Start(ref Dictionary<string, Object> htContextItems);
+        void InitializeControls_Start(ref Dictionary<string, Object> htContextItems);
+        void InitializeControls_End(ref Dictionary<string, Object> htContextItems);
+        bool Constructor_After_InitializeControls(ref Dictionary<string, Object> htContextItems);
+        void AddViewInfo_Start(ref Dictionary<string, Object> htContextItems);
+        void AddViewInfo_After_Context(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext);
+        void AddViewInfo_End(ref Dictionary<string, Object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext);
+        bool Constructor_After_AddViewInfo(ref Dictionary<string, Object> htContextItems);
+        bool Constructor_End(ref Dictionary<string, Object> htContextItems);
+        bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, Object> htContextItems);
+        bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, Object> htContextItems, ref IContext ISMContext,
+            ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
     }
 }

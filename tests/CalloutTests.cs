@@ -289,4 +289,29 @@ public class CalloutTests
         }
         Assert.Empty(((Message)manager.GetMessageObject()).Messages);
     }
+
+    [Fact]
+    public void TheStartOpensAScreenAndPerformsATask()
+    {
+        var output = new StringWriter();
+        TextWriter console = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            Assert.Equal(0, Program.Main(new[] { "pplmodpplptypadl", "btnSave", "Click" }));
+            Assert.Equal(1, Program.Main(new[] { "unknown" }));
+        }
+        finally
+        {
+            Console.SetOut(console);
+            HttpContext.Current = null;
+        }
+        string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+        Assert.Equal("Constructor_Start: True", lines[0]);
+        Assert.Equal("Constructor_End: True", lines[8]);
+        Assert.Equal("PerformTask: True, sTargetURL = \"\"", lines[10]);
+        Assert.Equal("PerformTask_End: True, sTargetURL = \"\"", lines[11]);
+        Assert.Equal("Messages: 0", lines[12]);
+        Assert.Contains("ScreenCallOutHandler", lines[13]);
+    }
 }
