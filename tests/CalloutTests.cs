@@ -240,23 +240,17 @@ public class CalloutTests
     }
 
     /// <summary>
-    /// Puts an ASP.NET request in place whose session holds the given entries.
+    /// Calls FillMessageObject during an ASP.NET request whose session holds the session manager
+    /// under the given key.
     /// </summary>
-    private static void StartRequest(SessionStateItemCollection session)
+    private static void FillMessageInRequest(dynamic callout, string key, SessionManager manager)
     {
+        var session = new SessionStateItemCollection();
+        session[key] = manager;
         var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
         SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("test", session,
             new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
         HttpContext.Current = context;
-    }
-
-    [Theory, MemberData(nameof(Callouts))]
-    public void FillMessageObjectAddsOneMessageToTheSession(dynamic callout)
-    {
-        var manager = new SessionManager();
-        var session = new SessionStateItemCollection();
-        session["SessionManager"] = manager;
-        StartRequest(session);
         try
         {
             callout.FillMessageObject("method text", "ILBO0009", "task failed");
@@ -265,6 +259,13 @@ public class CalloutTests
         {
             HttpContext.Current = null;
         }
+    }
+
+    [Theory, MemberData(nameof(Callouts))]
+    public void FillMessageObjectAddsOneMessageToTheSession(dynamic callout)
+    {
+        var manager = new SessionManager();
+        FillMessageInRequest(callout, "SessionManager", manager);
         var message = Assert.Single(((Message)manager.GetMessageObject()).Messages);
         Assert.Equal(new[] { "ILBO0009", "task failed", "method text", "", "5" }, message);
     }
@@ -275,18 +276,7 @@ public class CalloutTests
         var manager = new SessionManager();
         HttpContext.Current = null;
         callout.FillMessageObject("method text", "ILBO0009", "no request");
-
-        var session = new SessionStateItemCollection();
-        session["OtherEntry"] = manager;
-        StartRequest(session);
-        try
-        {
-            callout.FillMessageObject("method text", "ILBO0009", "no entry");
-        }
-        finally
-        {
-            HttpContext.Current = null;
-        }
+        FillMessageInRequest(callout, "OtherEntry", manager);
         Assert.Empty(((Message)manager.GetMessageObject()).Messages);
     }
 
