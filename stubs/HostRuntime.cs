@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 
 namespace Ramco.VW.RT.Web.Controls
