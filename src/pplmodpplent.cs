@@ -918,7 +918,7 @@ namespace pplmodppl_
             try
             {
             #region "PROCESS LOGIC"
-            return (long)1;
+            return 1;
             #endregion             
             }
             catch (Exception ex)
@@ -932,7 +932,7 @@ namespace pplmodppl_
             try
             {
             #region "PROCESS LOGIC"
-            return (long)1;
+            return 1;
             #endregion             
             }
             catch (Exception ex)
@@ -946,7 +946,7 @@ namespace pplmodppl_
             try
             {
             #region "PROCESS LOGIC"
-            return (long)1;
+            return 1;
             #endregion             
             }
             catch (Exception ex)
@@ -960,7 +960,7 @@ namespace pplmodppl_
             try
             {
             #region "PROCESS LOGIC"
-            return (long)1;
+            return 1;
             #endregion             
             }
             catch (Exception ex)
@@ -974,7 +974,7 @@ namespace pplmodppl_
             try
             {
             #region "PROCESS LOGIC"
-            return (long)1;
+            return 1;
             #endregion             
             }
             catch (Exception ex)
@@ -988,7 +988,7 @@ namespace pplmodppl_
             try
             {
             #region "PROCESS LOGIC"
-            return (long)1;
+            return 1;
             #endregion             
             }
             catch (Exception ex)

@@ -2000,7 +2000,7 @@ namespace pplmodppl_
                 // "SessionManager". A missing key yields null, and the next line then throws,
                 // which the empty catch absorbs.
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage Imsg = (IMessage)ISManager.GetMessageObject();
+                IMessage Imsg = ISManager.GetMessageObject();
                 Imsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (System.Exception)
