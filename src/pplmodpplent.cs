@@ -2133,8 +2133,7 @@ namespace pplmodppl_
             try
             {
                 #region "PROCESS LOGIC" 
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
                 #endregion
             }
             catch (Exception ex)
@@ -2148,8 +2147,7 @@ namespace pplmodppl_
             try
             {
                 #region "PROCESS LOGIC" 
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
                 #endregion
             }
             catch (Exception ex)
@@ -2163,8 +2161,7 @@ namespace pplmodppl_
             try
             {
                 #region "PROCESS LOGIC" 
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
                 #endregion
             }
             catch (Exception ex1)

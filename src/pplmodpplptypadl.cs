@@ -26,8 +26,7 @@ namespace pplmodppl_
             {
                 // Null means this callout supplies no control for the ID. The host is expected to
                 // fall back to its own lookup.
-                IControl IControlOut = null;
-                return IControlOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -43,10 +42,9 @@ namespace pplmodppl_
         {
             // The empty string is the value reported when no customisation supplies one. Callers
             // cannot tell it apart from a stored empty value.
-            string sRetVal = "";
             try
             {
-                return sRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -87,8 +85,7 @@ namespace pplmodppl_
             try
             {
                 // Null means no global variable is provided by this callout for the given name.
-                IGlobalVariable IGlobalVariableOut = null;
-                return IGlobalVariableOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -119,10 +116,9 @@ namespace pplmodppl_
             // Defaults to one instance. Callers iterating instances therefore see a single row
             // unless a customisation returns another count. Returning 0 here would mean no
             // instances.
-            long nRetVal = 1;
             try
             {
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -229,11 +225,10 @@ namespace pplmodppl_
         /// </summary>
         public string GetDisplayURL(string sTabName)
         {
-            string sDisplayURL = "";
             try
             {
 
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -667,8 +662,7 @@ namespace pplmodppl_
         {
             try
             {
-                IControl IControlOut = null;
-                return IControlOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -680,8 +674,7 @@ namespace pplmodppl_
         {
             try
             {
-                IControl IControlOut = null;
-                return IControlOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -694,8 +687,7 @@ namespace pplmodppl_
         {
             try
             {
-                IControl IControlOut = null;
-                return IControlOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -707,8 +699,7 @@ namespace pplmodppl_
         {
             try
             {
-                IControl IControlOut = null;
-                return IControlOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -721,8 +712,7 @@ namespace pplmodppl_
         {
             try
             {
-                IControl IControlOut = null;
-                return IControlOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -734,8 +724,7 @@ namespace pplmodppl_
         {
             try
             {
-                IControl IControlOut = null;
-                return IControlOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -750,10 +739,9 @@ namespace pplmodppl_
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems)
         {
-            string sRetVal = "";
             try
             {
-                return sRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -763,10 +751,9 @@ namespace pplmodppl_
         }
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sRetVal = "";
             try
             {
-                return sRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -776,10 +763,9 @@ namespace pplmodppl_
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems)
         {
-            string sRetVal = "";
             try
             {
-                return sRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -789,10 +775,9 @@ namespace pplmodppl_
         }
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sRetVal = "";
             try
             {
-                return sRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -803,10 +788,9 @@ namespace pplmodppl_
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, Object> htContextItems, ref Exception exx)
         {
-            string sRetVal = "";
             try
             {
-                return sRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -816,10 +800,9 @@ namespace pplmodppl_
         }
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            string sRetVal = "";
             try
             {
-                return sRetVal;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -834,10 +817,9 @@ namespace pplmodppl_
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, Object> htContextItems)
         {
-            long nRetVal = 1;
             try
             {
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -847,10 +829,9 @@ namespace pplmodppl_
         }
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long nRetVal = 1;
             try
             {
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -860,10 +841,9 @@ namespace pplmodppl_
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, Object> htContextItems)
         {
-            long nRetVal = 1;
             try
             {
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -873,10 +853,9 @@ namespace pplmodppl_
         }
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long nRetVal = 1;
             try
             {
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -887,10 +866,9 @@ namespace pplmodppl_
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, Object> htContextItems, ref Exception exx)
         {
-            long nRetVal = 1;
             try
             {
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -900,10 +878,9 @@ namespace pplmodppl_
         }
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            long nRetVal = 1;
             try
             {
-                return nRetVal;
+                return 1;
             }
             catch (System.Exception ex)
             {
@@ -1002,8 +979,7 @@ namespace pplmodppl_
         {
             try
             {
-                IGlobalVariable IGlobalVariableOut = null;
-                return IGlobalVariableOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1015,8 +991,7 @@ namespace pplmodppl_
         {
             try
             {
-                IGlobalVariable IGlobalVariableOut = null;
-                return IGlobalVariableOut;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1621,8 +1596,7 @@ namespace pplmodppl_
         {
             try
             {
-                object objRetVal = null;
-                return objRetVal;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1635,8 +1609,7 @@ namespace pplmodppl_
         {
             try
             {
-                object objRetVal = null;
-                return objRetVal;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1648,8 +1621,7 @@ namespace pplmodppl_
         {
             try
             {
-                object objRetVal = null;
-                return objRetVal;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1662,8 +1634,7 @@ namespace pplmodppl_
         {
             try
             {
-                object objRetVal = null;
-                return objRetVal;
+                return null;
             }
             catch (System.Exception ex)
             {
@@ -1676,8 +1647,7 @@ namespace pplmodppl_
         {
             try
             {
-                object objRetVal = null;
-                return objRetVal;
+                return null;
             }
             catch (System.Exception ex1)
             {
@@ -1690,8 +1660,7 @@ namespace pplmodppl_
         {
             try
             {
-                object objRetVal = null;
-                return objRetVal;
+                return null;
             }
             catch (System.Exception ex1)
             {
@@ -1890,11 +1859,10 @@ namespace pplmodppl_
         /// </summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            string sDisplayURL = "";
             try
             {
 
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1906,11 +1874,10 @@ namespace pplmodppl_
 
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string sDisplayURL = "";
             try
             {
 
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception ex)
             {
@@ -1921,11 +1888,10 @@ namespace pplmodppl_
         }
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string sDisplayURL = "";
             try
             {
 
-                return sDisplayURL;
+                return "";
             }
             catch (System.Exception ex1)
             {
